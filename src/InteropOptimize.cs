@@ -286,6 +286,44 @@ namespace Optimize
     }
 
     /// <summary>
+    /// A candidate the engine offers as an assumption or a criterion; callers only pass it back.
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.GuidAttribute("231BCECE-F3E5-4DEC-99D5-D521DD0C2BEB")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface CCandidate
+    {
+    }
+
+    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.GuidAttribute("2BCA4757-49EB-42A6-A82D-A6ED174E4034")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface CAssumptions
+    {
+    }
+
+    /// <summary>
+    /// The collection ISopsOptimizee.GridPolicies hands out; its items are ISopsResultGridPolicy.
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.GuidAttribute("AC9EE2C4-A49D-4A37-AAE0-DB27225DFFC1")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface CGridPolicies : ISopsResultGridPolicies
+    {
+    }
+
+    /// <summary>
+    /// The collection ISopsOptimizee.CustomPolicies hands out; its items are
+    /// ISopsResultCustomPolicyParameters, whose items are ISopsResultCustomPolicyParameter.
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.GuidAttribute("4D18BD4A-C028-4B2C-9078-6179919FC54E")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface CCustomPolicies : ISopsResultCustomPolicies
+    {
+    }
+
+    /// <summary>
     /// These integer values are shared with the COM side, so they must not be renumbered or
     /// reordered.
     /// </summary>
