@@ -5,7 +5,7 @@ namespace Optimize
     /// member order, DispIds and signatures must stay matched to the registered type library or
     /// calls reach the wrong slot.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("37A2FA08-4BD6-4392-BD0D-A6E3575A2978")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISopsOptimizee
@@ -209,7 +209,7 @@ namespace Optimize
     /// marshaler turns the returned IEnumVARIANT into a .NET IEnumerator, which is what lets
     /// foreach work over them.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("E1447D47-18F3-4D41-A2CC-3ECE9B6113B5")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISopsResultCustomPolicies : System.Collections.IEnumerable
@@ -227,7 +227,7 @@ namespace Optimize
         new System.Collections.IEnumerator GetEnumerator();
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("7A870287-1806-4915-ABDA-68F34ADB7749")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISopsResultCustomPolicyParameter
@@ -242,7 +242,7 @@ namespace Optimize
         double GetResultValue([System.Runtime.InteropServices.In()] uint SearchIdx);
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("69011EFF-0A46-4EE8-B2D9-CD64ADB8F36A")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISopsResultCustomPolicyParameters : System.Collections.IEnumerable
@@ -256,7 +256,7 @@ namespace Optimize
         new System.Collections.IEnumerator GetEnumerator();
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("08494FBE-19BF-456E-A068-DB32C23ADC11")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISopsResultGridPolicies : System.Collections.IEnumerable
@@ -274,7 +274,7 @@ namespace Optimize
     /// A grid policy result is read as a two-dimensional table: one index picks the search run and
     /// the other picks the element of the theta vector.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("0782768D-2077-414B-96EB-241210EE26D1")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISopsResultGridPolicy
@@ -288,14 +288,14 @@ namespace Optimize
     /// <summary>
     /// A candidate the engine offers as an assumption or a criterion; callers only pass it back.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("231BCECE-F3E5-4DEC-99D5-D521DD0C2BEB")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface CCandidate
     {
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("2BCA4757-49EB-42A6-A82D-A6ED174E4034")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface CAssumptions
@@ -305,7 +305,7 @@ namespace Optimize
     /// <summary>
     /// The collection ISopsOptimizee.GridPolicies hands out; its items are ISopsResultGridPolicy.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("AC9EE2C4-A49D-4A37-AAE0-DB27225DFFC1")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface CGridPolicies : ISopsResultGridPolicies
@@ -316,7 +316,7 @@ namespace Optimize
     /// The collection ISopsOptimizee.CustomPolicies hands out; its items are
     /// ISopsResultCustomPolicyParameters, whose items are ISopsResultCustomPolicyParameter.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("4D18BD4A-C028-4B2C-9078-6179919FC54E")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface CCustomPolicies : ISopsResultCustomPolicies
